@@ -1458,7 +1458,7 @@ namespace engine.data
   public interface IUserLocalStorageData
   {
     string TableName { get; set; }
-    global::SQLiteDBConnection SqlConnect { get; set; }
+    global::engine.data.SQLiteDBConnection SqlConnect { get; set; }
     IProtobufDataSerializer Serializer { get; set; }
     void ClearTable();
   }
