@@ -1,0 +1,27 @@
+using System;
+using System.IO;
+using UnityEngine;
+
+// Points the persistent data path at a new temporary folder for one test and catches what is logged
+// to standard error.
+public class TempDataPath : IDisposable
+{
+	private readonly string _folder = Path.Combine(Path.GetTempPath(), "data-layer-" + Guid.NewGuid().ToString("N"));
+	private readonly TextWriter _error = Console.Error;
+	private readonly StringWriter _log = new StringWriter();
+
+	public TempDataPath()
+	{
+		Directory.CreateDirectory(_folder);
+		Application.persistentDataPath = _folder;
+		Console.SetError(_log);
+	}
+
+	public string Log { get { return _log.ToString(); } }
+
+	public virtual void Dispose()
+	{
+		Console.SetError(_error);
+		Directory.Delete(_folder, true);
+	}
+}
