@@ -18,12 +18,12 @@ public class PlayerStorageTests : TempDataPath
 	}
 
 	// Wires a fresh storage to the table as the game does and reads what the file holds.
-	private S Load<S>(S storage, string table) where S : IUserLocalStorageData
+	private S Load<S>(S storage, string table) where S : IStorageData, IUserLocalStorageData
 	{
 		storage.TableName = table;
 		storage.SqlConnect = _connection;
 		storage.Serializer = new ProtobufDataSerializer();
-		((IStorageData)(object)storage).InitData();
+		storage.InitData();
 		return storage;
 	}
 
