@@ -2,21 +2,8 @@ using System.Collections.Generic;
 using engine.data;
 using Xunit;
 
-public class PlayerStorageTests : TempDataPath
+public class PlayerStorageTests : TempDataFile
 {
-	private readonly SQLiteDBConnection _connection = new SQLiteDBConnection();
-
-	public PlayerStorageTests()
-	{
-		_connection.Open("player.db");
-	}
-
-	public override void Dispose()
-	{
-		_connection.Dispose();
-		base.Dispose();
-	}
-
 	// Wires a fresh storage to the table as the game does and reads what the file holds.
 	private S Load<S>(S storage, string table) where S : IStorageData, IUserLocalStorageData
 	{

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using engine.data;
 using UnityEngine;
 
 // Points the persistent data path at a new temporary folder for one test and catches what is logged
@@ -23,5 +24,22 @@ public class TempDataPath : IDisposable
 	{
 		Console.SetError(_error);
 		Directory.Delete(_folder, true);
+	}
+}
+
+// The same, with a connection open on a file in that folder.
+public class TempDataFile : TempDataPath
+{
+	protected readonly SQLiteDBConnection _connection = new SQLiteDBConnection();
+
+	public TempDataFile()
+	{
+		_connection.Open("player.db");
+	}
+
+	public override void Dispose()
+	{
+		_connection.Dispose();
+		base.Dispose();
 	}
 }

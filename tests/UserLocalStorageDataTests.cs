@@ -2,21 +2,8 @@ using System;
 using engine.data;
 using Xunit;
 
-public class UserLocalStorageDataTests : TempDataPath
+public class UserLocalStorageDataTests : TempDataFile
 {
-	private readonly SQLiteDBConnection _connection = new SQLiteDBConnection();
-
-	public UserLocalStorageDataTests()
-	{
-		_connection.Open("player.db");
-	}
-
-	public override void Dispose()
-	{
-		_connection.Dispose();
-		base.Dispose();
-	}
-
 	private UserPaymentsStorageData Payments()
 	{
 		var payments = new UserPaymentsStorageData { TableName = "payments", SqlConnect = _connection, Serializer = new ProtobufDataSerializer() };
