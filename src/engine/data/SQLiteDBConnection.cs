@@ -43,7 +43,7 @@ namespace engine.data
 			SQLiteDBPath = Path.Combine(Application.persistentDataPath, dbFileName);
 
 			// Failures are logged, not rethrown; IsOpen then stays false, so callers must check it
-			// after Open.
+			// after Open, and _db is dropped so that Open can be tried again.
 			try
 			{
 				_db = new SQLiteDB();
@@ -53,6 +53,7 @@ namespace engine.data
 			}
 			catch (Exception e)
 			{
+				_db = null;
 				Debug.LogErrorFormat("[SQLiteDBConnection::Open. Error open DB file]: {0}", SQLiteDBPath);
 				Debug.LogException(e);
 			}
