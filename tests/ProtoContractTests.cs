@@ -4,7 +4,7 @@ using Xunit;
 
 public class ProtoContractTests
 {
-	private static T RoundTrip<T>(T data)
+	internal static T RoundTrip<T>(T data)
 	{
 		var serializer = new ProtobufDataSerializer();
 		return serializer.Deserialize<T>(serializer.Serialize(data));

@@ -10,8 +10,7 @@ public class StaticTableTests
 	// Loads a table into its Get instance as the game does: bytes read by the serializer, then InitData.
 	internal static void Load<S>(S shared, S table) where S : IStorageData
 	{
-		var serializer = new ProtobufDataSerializer();
-		shared.InitData(serializer.Deserialize<S>(serializer.Serialize(table)));
+		shared.InitData(ProtoContractTests.RoundTrip(table));
 	}
 
 	internal static ArtikulStorageData Artikuls(params ArtikulData[] artikuls)
