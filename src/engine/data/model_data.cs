@@ -953,7 +953,7 @@ public sealed partial class UserArtikulStorageData : global::engine.data.UserLoc
     // The type key comes from the catalog entry for this artikulId, so ArtikulStorageData must
     // already hold that entry when a user item is indexed. If the lookup yields null, reading
     // artikulType throws NullReferenceException and the item is not indexed.
-    AddIndex(new global::engine.data.HashCallbackIndex<global::ArtikulType, global::UserArtikul>(delegate(global::UserArtikul data, engine.data.HashIndex<ArtikulType, global::UserArtikul> index) { ArtikulData aa = global::ArtikulStorageData.Get.GetObjectByKey(data.artikulId); return aa.artikulType;}));
+    AddIndex(new global::engine.data.HashCallbackIndex<global::ArtikulType, global::UserArtikul>(delegate(global::UserArtikul data, engine.data.HashIndex<ArtikulType, global::UserArtikul> index) { return global::ArtikulStorageData.Get.GetObjectByKey(data.artikulId).artikulType;}));
   }
   
   private static UserArtikulStorageData _instance = null;
