@@ -4,16 +4,6 @@ using Xunit;
 
 public class PlayerStorageTests : TempDataFile
 {
-	// Wires a fresh storage to the table as the game does and reads what the file holds.
-	private S Load<S>(S storage, string table) where S : IStorageData, IUserLocalStorageData
-	{
-		storage.TableName = table;
-		storage.SqlConnect = _connection;
-		storage.Serializer = new ProtobufDataSerializer();
-		storage.InitData();
-		return storage;
-	}
-
 	[Fact]
 	public void UserDataComesBackWithAllItsParts()
 	{

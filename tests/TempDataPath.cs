@@ -37,6 +37,16 @@ public class TempDataFile : TempDataPath
 		_connection.Open("player.db");
 	}
 
+	// Wires a fresh storage to the table as the game does and reads what the file holds.
+	protected S Load<S>(S storage, string table) where S : IStorageData, IUserLocalStorageData
+	{
+		storage.TableName = table;
+		storage.SqlConnect = _connection;
+		storage.Serializer = new ProtobufDataSerializer();
+		storage.InitData();
+		return storage;
+	}
+
 	public override void Dispose()
 	{
 		_connection.Dispose();

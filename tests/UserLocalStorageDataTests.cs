@@ -6,9 +6,7 @@ public class UserLocalStorageDataTests : TempDataFile
 {
 	private UserPaymentsStorageData Payments()
 	{
-		var payments = new UserPaymentsStorageData { TableName = "payments", SqlConnect = _connection, Serializer = new ProtobufDataSerializer() };
-		payments.InitData();
-		return payments;
+		return Load(new UserPaymentsStorageData(), "payments");
 	}
 
 	private static UserPaymentsData Save(UserPaymentsStorageData payments, string transactionId)
